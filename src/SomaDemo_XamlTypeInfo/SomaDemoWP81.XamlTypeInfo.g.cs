@@ -1,3 +1,35 @@
+namespace SomaDemo
+{
+    public partial class App : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+    {
+        private global::SomaDemo.SomaDemo_XamlTypeInfo.XamlTypeInfoProvider _provider;
+
+        /// <summary>
+        /// GetXamlType(Type)
+        /// </summary>
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+        {
+            if(_provider == null)
+            {
+                _provider = new global::SomaDemo.SomaDemo_XamlTypeInfo.XamlTypeInfoProvider();
+            }
+            return _provider.GetXamlTypeByType(type);
+        }
+
+        /// <summary>
+        /// GetXamlType(String)
+        /// </summary>
+        public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+        {
+            if(_provider == null)
+            {
+                _provider = new global::SomaDemo.SomaDemo_XamlTypeInfo.XamlTypeInfoProvider();
+            }
+            return _provider.GetXamlTypeByName(fullName);
+        }
+    }
+}
+
 namespace SomaDemo.SomaDemo_XamlTypeInfo
 {
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -1324,5 +1356,106 @@ namespace SomaDemo.SomaDemo_XamlTypeInfo
             }
             return xamlMember;
         }
+    }
+
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlSystemBaseType : Windows.UI.Xaml.Markup.IXamlType
+    {
+        string _fullName;
+        System.Type _underlyingType;
+
+        public XamlSystemBaseType(string fullName, System.Type underlyingType)
+        {
+            _fullName = fullName;
+            _underlyingType = underlyingType;
+        }
+
+        public string FullName { get { return _fullName; } }
+
+        public System.Type UnderlyingType
+        {
+            get
+            {
+                return _underlyingType;
+            }
+        }
+
+        virtual public bool IsConstructible { get { throw new System.NotImplementedException(); } }
+        virtual public object ActivateInstance() { throw new System.NotImplementedException(); }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Activator();
+
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlUserType : XamlSystemBaseType
+    {
+        bool _isLocalType;
+        System.Collections.Generic.Dictionary<string, string> _memberNames;
+        System.Collections.Generic.Dictionary<string, object> _enumValues;
+
+        public XamlUserType(XamlTypeInfoProvider provider, string fullName, System.Type fullType, Windows.UI.Xaml.Markup.IXamlType baseType)
+            :base(fullName, fullType)
+        {
+        }
+
+        // --- Interface methods ----
+
+        override public bool IsConstructible { get { return (Activator != null); } }
+        public bool IsReturnTypeStub { get; }
+        public bool IsLocalType { get { return _isLocalType; } }
+
+        override public object ActivateInstance()
+        {
+            return Activator(); 
+        }
+
+        // --- End of Interface methods
+
+        public Activator Activator { get; set; }
+
+        public void SetIsLocalType()
+        {
+            _isLocalType = true;
+        }
+
+        public void AddMemberName(string shortName)
+        {
+            if(_memberNames == null)
+            {
+                _memberNames =  new System.Collections.Generic.Dictionary<string,string>();
+            }
+            _memberNames.Add(shortName, FullName + "." + shortName);
+        }
+
+        public void AddEnumValue(string name, object value)
+        {
+            if (_enumValues == null)
+            {
+                _enumValues = new System.Collections.Generic.Dictionary<string, object>();
+            }
+            _enumValues.Add(name, value);
+        }
+    }
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate object Getter(object instance);
+
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal delegate void Setter(object instance, object value);
+
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+    internal class XamlMember : Windows.UI.Xaml.Markup.IXamlMember
+    {
+        public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+        {
+        }
+
+        public Getter Getter { get; set; }
+
+        public Setter Setter { get; set; }
     }
 }
