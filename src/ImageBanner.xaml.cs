@@ -57,11 +57,15 @@ namespace SomaDemo
             Windows.Phone.UI.Input.HardwareButtons.BackPressed += HardwareButtons_BackPressed;
         }
 
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            Windows.Phone.UI.Input.HardwareButtons.BackPressed -= HardwareButtons_BackPressed;
+        }
+
         void Ad_AdClick(object sender, EventArgs e)
         {
-            // Clicking an ad tears the viewer down; the Load ad button calls StartAds on this same
+            // Clicking an ad stops the viewer; the Load ad button calls StartAds on this same
             // instance afterwards.
-            somaAdViewer.Dispose();
             somaAdViewer.StopAds();
         }
 
@@ -88,8 +92,8 @@ namespace SomaDemo
                     e.Handled = true;
                 }
             }
-            somaAdViewer.Dispose();
             somaAdViewer.StopAds();
+            somaAdViewer.Dispose();
         }
 
         private void Button_Click(object sender, RoutedEventArgs e)

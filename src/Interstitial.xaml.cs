@@ -41,9 +41,13 @@ namespace SomaDemo
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            // The handler is added on every visit and never removed, so each visit adds one more
-            // subscription to the global back button.
+            // The handler is added on every visit and removed when the page is left.
             HardwareButtons.BackPressed += HardwareButtons_BackPressed;
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            HardwareButtons.BackPressed -= HardwareButtons_BackPressed;
         }
 
         void interstitialAd_NewAdAvailable(object sender, EventArgs e)

@@ -47,9 +47,14 @@ namespace SomaDemo
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            // HardwareButtons is app-wide, so this handler keeps firing after the user leaves the
+            // HardwareButtons is app-wide, so this handler is removed again when the user leaves the
             // page.
             Windows.Phone.UI.Input.HardwareButtons.BackPressed += HardwareButtons_BackPressed;
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            Windows.Phone.UI.Input.HardwareButtons.BackPressed -= HardwareButtons_BackPressed;
         }
 
         private void HardwareButtons_BackPressed(object sender, Windows.Phone.UI.Input.BackPressedEventArgs e)

@@ -50,9 +50,14 @@ namespace SomaDemo
 
         protected override void OnNavigatedTo(NavigationEventArgs e)
         {
-            // The subscription is never removed, so each visit to this page adds another global
-            // back button handler.
+            // The subscription is removed in OnNavigatedFrom, so only the page on the screen handles
+            // the global back button.
             Windows.Phone.UI.Input.HardwareButtons.BackPressed += HardwareButtons_BackPressed;
+        }
+
+        protected override void OnNavigatedFrom(NavigationEventArgs e)
+        {
+            Windows.Phone.UI.Input.HardwareButtons.BackPressed -= HardwareButtons_BackPressed;
         }
 
         private void HardwareButtons_BackPressed(object sender, Windows.Phone.UI.Input.BackPressedEventArgs e)

@@ -1,5 +1,6 @@
 // Stand-in for the ad SDK's banner viewers (an ad service: not rebuilt). No network and no refresh timer: StartAds
-// shows an ad made from the request as the viewer's content; tapping it raises AdClick.
+// shows an ad made from the request as the viewer's content; tapping it raises AdClick. A disposed viewer shows no
+// more ads.
 using System;
 using Windows.UI.Xaml.Controls;
 
@@ -22,6 +23,7 @@ namespace SOMAWP81
     public abstract class SomaAdViewerBase : UserControl
     {
         private int adsShown;
+        private bool disposed;
 
         protected SomaAdViewerBase()
         {
@@ -67,6 +69,10 @@ namespace SOMAWP81
 
         public void StartAds()
         {
+            if (disposed)
+            {
+                return;
+            }
             Content = Format + " ad #" + ++adsShown + ", publisher " + Pub + ", ad space " + Adspace;
             NewAdAvailable?.Invoke(this, EventArgs.Empty);
         }
@@ -78,6 +84,7 @@ namespace SOMAWP81
 
         public void Dispose()
         {
+            disposed = true;
             Content = null;
         }
     }

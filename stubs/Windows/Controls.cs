@@ -23,6 +23,10 @@ namespace Windows.UI.Xaml.Controls
         protected internal virtual void OnNavigatedTo(NavigationEventArgs e)
         {
         }
+
+        protected internal virtual void OnNavigatedFrom(NavigationEventArgs e)
+        {
+        }
     }
 
     public class StackPanel : FrameworkElement
@@ -88,6 +92,7 @@ namespace Windows.UI.Xaml.Controls
 
         private void Show(Page page)
         {
+            (Content as Page)?.OnNavigatedFrom(new NavigationEventArgs());
             Content = page;
             Navigated?.Invoke(this, new NavigationEventArgs());
             page.OnNavigatedTo(new NavigationEventArgs());
