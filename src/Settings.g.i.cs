@@ -12,7 +12,7 @@ namespace SomaDemo
     partial class Settings : global::Windows.UI.Xaml.Controls.Page
     {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 4.0.0.0")]
-        private global::Windows.UI.Xaml.Controls.TextBox PublisherIds;
+        private global::Windows.UI.Xaml.Controls.TextBox PublisherId;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 4.0.0.0")]
         private global::Windows.UI.Xaml.Controls.TextBox AdSpaceId;
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 4.0.0.0")]
@@ -28,7 +28,7 @@ namespace SomaDemo
             _contentLoaded = true;
             global::Windows.UI.Xaml.Application.LoadComponent(this, new global::System.Uri("ms-appx:///Settings.xaml"), global::Windows.UI.Xaml.Controls.Primitives.ComponentResourceLocation.Application);
 
-            PublisherIds = (global::Windows.UI.Xaml.Controls.TextBox)this.FindName("PublisherIds");
+            PublisherId = (global::Windows.UI.Xaml.Controls.TextBox)this.FindName("PublisherId");
             AdSpaceId = (global::Windows.UI.Xaml.Controls.TextBox)this.FindName("AdSpaceId");
         }
     }

@@ -22,13 +22,13 @@ namespace SomaDemo
             // Both keys must be present; if either is missing, both are reset to 0.
             if (localSettings.Values.ContainsKey("publisherId") && localSettings.Values.ContainsKey("adSpaceId"))
             {
-                PublisherIds.Text = localSettings.Values["publisherId"].ToString();
+                PublisherId.Text = localSettings.Values["publisherId"].ToString();
                 AdSpaceId.Text = localSettings.Values["adSpaceId"].ToString();
 
             }
             else
             {
-                PublisherIds.Text = "" + 0;
+                PublisherId.Text = "" + 0;
                 AdSpaceId.Text = "" + 0;
                 // Defaults are stored as ints, while Save stores strings, so readers must handle
                 // both types.
@@ -68,7 +68,7 @@ namespace SomaDemo
             ApplicationDataContainer localSettings = ApplicationData.Current.LocalSettings;
             // The raw text is saved unchecked; an empty or non-numeric value later makes the ad
             // pages fall back to 0.
-            localSettings.Values["publisherId"] = PublisherIds.Text;
+            localSettings.Values["publisherId"] = PublisherId.Text;
             localSettings.Values["adSpaceId"] = AdSpaceId.Text;
 
             Frame rootFrame = Window.Current.Content as Frame;
